@@ -1,0 +1,165 @@
+namespace App
+{
+    public sealed partial class MainForm3
+    {
+        #region client methods called by the server
+
+        /// <summary>
+        /// Handles a message sent by the server.
+        /// </summary>
+        /// <param name="value">Value.</param>
+        private async void DoSendMessage(string value)
+        {
+            // Empty messages return before the await, so nothing is posted to the UI context.
+            if (value.Length == 0)
+            {
+                return;
+            }
+
+            await _uiSyncContext;
+            var to = new char[ResourceLoader.acr(13596)];
+            to[ResourceLoader.acr(13600)] = (char)ResourceLoader.acr(13604);
+            // Fields are read by position with no count check. A message with too few fields
+            // throws, and in an async void method that exception is raised on the UI context.
+            var tmp = value.Split(to);
+            var command = tmp[ResourceLoader.acr(13608)];
+
+            if (command == EmbeddedResourceLoader.adc(6410))
+            {
+                var nname = tmp[ResourceLoader.acr(13612)];
+                var sname = tmp[ResourceLoader.acr(13616)];
+                var code = tmp[ResourceLoader.acr(13620)];
+                // byte.Parse throws on text that is not a whole number from 0 to 255.
+                var t = byte.Parse(tmp[ResourceLoader.acr(13624)]);
+
+                // The filter runs before any dictionary change, so a dropped message leaves no
+                // state.
+                if (_tbSearch.IndexOf(nname[ResourceLoader.acr(13628)]) == ResourceLoader.acr(13632))
+                {
+                    return;
+                }
+
+                // Type 0 records the name in the main map and 1 in the pending map. Type 2 copies
+                // a pending entry into the main map and shows it. Other types change no map but
+                // still add a row.
+                switch (t)
+                {
+                    case 0:
+                        _depDictionary[nname] = sname;
+                        break;
+                    case 1:
+                        _depNdictionary[nname] = sname;
+                        break;
+                    case 2:
+                        {
+                            string dict;
+
+                            // Without a pending entry, the main map stays unchanged and the
+                            // received sname is shown.
+                            if (_depNdictionary.TryGetValue(nname, out dict))
+                            {
+                                _depDictionary[nname] = sname = dict;
+                            }
+
+                            break;
+                        }
+                }
+
+                AddCallSkillRow(nname, sname, t);
+
+                // Every message that passes the filter gets a skill row. The speech row and Sthw
+                // follow only when this character equals _cbAll.
+                if (nname[ResourceLoader.acr(13636)] != _cbAll)
+                {
+                    return;
+                }
+
+                AddCallTtsRow(nname, sname, ArgumentDecoder.__ne77b9a9ae9e30b0dbdb6f510(code), t, ResourceLoader.acr(13640) != 0);
+                Sthw();
+            }
+            else if (command == EmbeddedResourceLoader.adc(6419))
+            {
+                var name = tmp[ResourceLoader.acr(13644)];
+
+                if (_tbSearch.IndexOf(name[ResourceLoader.acr(13648)]) == ResourceLoader.acr(13652))
+                {
+                    return;
+                }
+
+                string skill;
+                // An unknown name leaves skill null, and that null is passed on.
+                _depDictionary.TryGetValue(name, out skill);
+                AddCallSkillRow(name, skill, (byte)ResourceLoader.acr(13656));
+
+                if (name[ResourceLoader.acr(13660)] != _cbAll)
+                {
+                    return;
+                }
+
+                var number = GetNumberKey(name);
+
+                // Every control in _flPanel2 is cast to StatusPanel, and only the first panel with
+                // a matching key is updated.
+                foreach (StatusPanel panel in _flPanel2.Controls)
+                {
+                    if (string.Compare(GetNumberKey(panel.DisplayText), number) == 0)
+                    {
+                        Holder270.byy(panel, (byte)ResourceLoader.acr(13664));
+                        panel.xz("");
+                        break;
+                    }
+                }
+            }
+            else if (command == EmbeddedResourceLoader.adc(6428) || command == EmbeddedResourceLoader.adc(6437))
+            {
+                var nneme = tmp[ResourceLoader.acr(13668)];
+                if (_tbSearch.IndexOf(nneme[ResourceLoader.acr(13672)]) == ResourceLoader.acr(13676))
+                {
+                    return;
+                }
+                // The key is kept with an empty value rather than removed.
+                _depDictionary[nneme] = string.Empty;
+                if (nneme[ResourceLoader.acr(13680)] != _cbAll)
+                {
+                    return;
+                }
+                AddCallTtsRow(nneme, string.Empty, string.Empty, (byte)ResourceLoader.acr(13684), ResourceLoader.acr(13688) != 0);
+                Sthw();
+            }
+            else if (command == EmbeddedResourceLoader.adc(6446))
+            {
+                var nme = tmp[ResourceLoader.acr(13692)];
+                if (_tbSearch.IndexOf(nme[ResourceLoader.acr(13696)]) == ResourceLoader.acr(13700))
+                {
+                    return;
+                }
+                AddCallTtsRow(nme, string.Empty, string.Empty, (byte)ResourceLoader.acr(13704), ResourceLoader.acr(13708) != 0);
+                Sthw();
+            }
+        }
+
+        private async void DoChangeNumbers(string value)
+        {
+            await _uiSyncContext;
+            // Substring throws when value is shorter than the fixed prefix.
+            lblTitle.BackColor = value.Substring(ResourceLoader.acr(13740), ResourceLoader.acr(13744)) == EmbeddedResourceLoader.adc(2931) ? Holder277.bzn() : Holder93.bkv();
+            lblTitle.Text = value.Substring(ResourceLoader.acr(13748));
+            Holder288.cak(lblTitle, value.Length > ResourceLoader.acr(13752));
+        }
+
+        private async void ReportDiagnostics()
+        {
+            await _uiSyncContext;
+            string format = EmbeddedResourceLoader.adc(6457);
+            // The args array must cover every index in the format string, or string.Format throws.
+            object[] args = new object[ResourceLoader.acr(13784)];
+            args[ResourceLoader.acr(13788)] = Holder376.chx(this);
+            args[ResourceLoader.acr(13792)] = Holder115.bmp(this);
+            args[ResourceLoader.acr(13796)] = Holder148.bpi(this);
+            args[ResourceLoader.acr(13800)] = Holder321.cdd(this);
+            LogWriter.__n36a9e7f1c95b82ffb99743e0(string.Format(format, args));
+        }
+
+        #endregion client methods called by the server
+    }
+}
