@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace App
 {
     public sealed partial class MainForm3
@@ -161,5 +163,61 @@ namespace App
         }
 
         #endregion client methods called by the server
+
+        /// <summary>
+        /// Puts a row with the name and skill first in the left panel.
+        /// </summary>
+        private void AddCallSkillRow(string name, string skill, byte type)
+        {
+            var row = new BlankDisplay();
+            row.SetPrimaryText(name);
+            row.SetSecondaryText(skill);
+            row.SetState(type);
+            _flPanel1.Controls.Add(row);
+            _flPanel1.Controls.SetChildIndex(row, 0);
+        }
+
+        /// <summary>
+        /// Puts a called row first in the right panel, which keeps the newest _cNlevel rows.
+        /// </summary>
+        private void AddCallTtsRow(string name, string skill, string speech, byte type, bool flag)
+        {
+            var row = new BlankDisplay();
+            row.SetTitleText(name);
+            row.DisplayText = name;
+            row.SetSecondaryText(skill);
+            row.xz(speech);
+            row.SetState(type);
+            _flPanel2.Controls.Add(row);
+            _flPanel2.Controls.SetChildIndex(row, 0);
+            while (_flPanel2.Controls.Count > _cNlevel)
+            {
+                _flPanel2.Controls[_cNlevel].Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Rings the bell and speaks the newest row's speech line.
+        /// </summary>
+        private void Sthw()
+        {
+            if (_cbAudio)
+            {
+                ajo.Play();
+            }
+
+            if (SpeechEnabled)
+            {
+                Synthesizer.SpeakAsync(((StatusPanel)_flPanel2.Controls[0]).GetAltText());
+            }
+        }
+
+        /// <summary>
+        /// The digits of a queue name, so that "C012" and "012" give the same key.
+        /// </summary>
+        private static string GetNumberKey(string name)
+        {
+            return new string(name.Where(char.IsDigit).ToArray());
+        }
     }
 }

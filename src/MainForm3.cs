@@ -77,6 +77,7 @@ namespace App
         private FlowLayoutPanel _flPanel2;
         private FlowLayoutPanel _flPanel1;
         private SplitContainer _splitContainer1;
+        private StreamLoader ajo;
 
         protected override void Dispose(bool disposing)
         {
@@ -96,6 +97,19 @@ namespace App
         public void SetSessionId(uint value)
         {
             _udChoice = value;
+        }
+
+        /// <summary>
+        /// The size of two characters in the title's font.
+        /// </summary>
+        private Size GetTwCharWidth()
+        {
+            return TextRenderer.MeasureText("00", rtbSearch.Font);
+        }
+
+        private static Color GetColorForeground(string name)
+        {
+            return Color.FromName(name);
         }
     }
 }

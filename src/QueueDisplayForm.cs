@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,6 +36,22 @@ namespace App
             flowLayoutPanel1.Dock = DockStyle.Fill;
             WindowState = FormWindowState.Maximized;
             printDocument1.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
+            for (var i = 0; i < Settings.Default.DisplayRows; i++)
+            {
+                var tile = new QueueTile(_syncContext);
+                tile.SetLaneCode(Settings.Default.DisplayLaneCode.ToString());
+                flowLayoutPanel1.Controls.Add(tile);
+            }
+        }
+
+        /// <summary>
+        /// Prints what the form shows: the status line, then the message.
+        /// </summary>
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            var top = e.MarginBounds.Top;
+            e.Graphics.DrawString(lblStatus.Text, lblStatus.Font, Brushes.Black, e.MarginBounds.Left, top);
+            e.Graphics.DrawString(lblMessage.Text, lblMessage.Font, Brushes.Black, e.MarginBounds.Left, top + lblStatus.Font.GetHeight(e.Graphics));
         }
 
         public void SetParentForm(Form prev)

@@ -92,6 +92,25 @@ namespace App
 
         public EventHandler ValueChanged;
 
+        /// <summary>
+        /// Sets the text through Context, so any thread may call it.
+        /// </summary>
+        private void SetLabelText(Label label, string value)
+        {
+            Context.Send(state => label.Text = value, null);
+        }
+
+        private void SetNumberVisible(bool visible)
+        {
+            Context.Send(state => lblQueueNo.Visible = visible, null);
+        }
+
+        private void _resettimer_ElapsedEventHandler(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            Context.Send(state => lblQueueNo.BackColor = _backcolor, null);
+            _resetted = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

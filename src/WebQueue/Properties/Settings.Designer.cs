@@ -280,5 +280,16 @@ namespace WebQueue.Properties
                 return ((int)(this["SpeechRate"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Drawing.Color ForeColor
+        {
+            get
+            {
+                return ((global::System.Drawing.Color)(this["ForeColor"]));
+            }
+        }
     }
 }

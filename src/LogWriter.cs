@@ -1,0 +1,16 @@
+using System;
+using System.Diagnostics;
+
+namespace App
+{
+    public static class LogWriter
+    {
+        /// <summary>
+        /// Writes the line, time-stamped, to the trace listeners.
+        /// </summary>
+        public static void __n36a9e7f1c95b82ffb99743e0(string line)
+        {
+            Trace.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + line);
+        }
+    }
+}
