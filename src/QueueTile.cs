@@ -117,6 +117,10 @@ namespace App
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                _resettimer.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
