@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 
 namespace App
@@ -106,7 +107,7 @@ namespace App
                 {
                     if (string.Compare(GetNumberKey(panel.DisplayText), number) == 0)
                     {
-                        Holder270.byy(panel, (byte)ResourceLoader.acr(13664));
+                        panel.SetState((byte)ResourceLoader.acr(13664));
                         panel.xz("");
                         break;
                     }
@@ -144,9 +145,9 @@ namespace App
         {
             await _uiSyncContext;
             // Substring throws when value is shorter than the fixed prefix.
-            lblTitle.BackColor = value.Substring(ResourceLoader.acr(13740), ResourceLoader.acr(13744)) == EmbeddedResourceLoader.adc(2931) ? Holder277.bzn() : Holder93.bkv();
+            lblTitle.BackColor = value.Substring(ResourceLoader.acr(13740), ResourceLoader.acr(13744)) == EmbeddedResourceLoader.adc(2931) ? Color.Red : SystemColors.Control;
             lblTitle.Text = value.Substring(ResourceLoader.acr(13748));
-            Holder288.cak(lblTitle, value.Length > ResourceLoader.acr(13752));
+            lblTitle.Visible = value.Length > ResourceLoader.acr(13752);
         }
 
         private async void ReportDiagnostics()
@@ -155,10 +156,10 @@ namespace App
             string format = EmbeddedResourceLoader.adc(6457);
             // The args array must cover every index in the format string, or string.Format throws.
             object[] args = new object[ResourceLoader.acr(13784)];
-            args[ResourceLoader.acr(13788)] = Holder376.chx(this);
-            args[ResourceLoader.acr(13792)] = Holder115.bmp(this);
-            args[ResourceLoader.acr(13796)] = Holder148.bpi(this);
-            args[ResourceLoader.acr(13800)] = Holder321.cdd(this);
+            args[ResourceLoader.acr(13788)] = Left;
+            args[ResourceLoader.acr(13792)] = Top;
+            args[ResourceLoader.acr(13796)] = Width;
+            args[ResourceLoader.acr(13800)] = Height;
             LogWriter.__n36a9e7f1c95b82ffb99743e0(string.Format(format, args));
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -5,6 +6,7 @@ using System.IO;
 using System.Speech.Synthesis;
 using System.Threading;
 using System.Windows.Forms;
+using WebQueue.Properties;
 
 namespace App
 {
@@ -19,35 +21,35 @@ namespace App
             // Windows Forms context on this thread; the message handlers later resume on it.
             var actualContext = SynchronizationContext.Current;
             _uiSyncContext = actualContext;
-            _cbPlw = Holder228.bvp(Holder339.cep());
-            _cNlevel = Holder286.cag(ResourceLoader.acr(10216), Holder125.bnk(Holder339.cep()));
-            _cbAll = Holder387.ciw(Holder400.cjy(Holder339.cep()));
-            _cbAudio = Holder56.bhu(Holder339.cep());
-            _cbRate = Holder309.ccd(Holder339.cep());
-            _tbSearch = Holder398.cjt(Holder337.cel(Holder339.cep()));
-            rtbSearch.Text = Holder317.cct(Holder339.cep());
-            rtbSearch.Font = new Font(Holder418.clj(Holder339.cep()), (float)Holder335.ceh(Holder339.cep()), (FontStyle)ResourceLoader.acr(10220));
-            rtbSearch.ForeColor = Holder315.ccp(Holder339.cep());
+            _cbPlw = Settings.Default.DisplaySize;
+            _cNlevel = Math.Max(ResourceLoader.acr(10216), Settings.Default.DisplayRows);
+            _cbAll = char.ToUpper(Settings.Default.DisplayLaneCode);
+            _cbAudio = Settings.Default.UseVoice;
+            _cbRate = Settings.Default.SpeechRate;
+            _tbSearch = Settings.Default.LaneCodes.ToUpper();
+            rtbSearch.Text = Settings.Default.DisplayTitle;
+            rtbSearch.Font = new Font(Settings.Default.DisplayTitleFont, (float)Settings.Default.DisplayTitleFontSize, (FontStyle)ResourceLoader.acr(10220));
+            rtbSearch.ForeColor = Settings.Default.ForeColor;
             var chFormWidth = GetTwCharWidth();
             // The splitter sits at the label's width plus the width from GetTwCharWidth, so it is
             // placed after the label's text and font are assigned.
             _splitContainer1.SplitterDistance = rtbSearch.Width + chFormWidth.Width;
             Connection = new SingleInstanceGuard(EmbeddedResourceLoader.adc(3353), ResourceLoader.acr(10224));
-            ajo = new StreamLoader((Stream)Holder340.cer());
-            SpeechEnabled = Holder330.cdv(Holder339.cep());
+            ajo = new StreamLoader((Stream)Resources2.DoorBell1);
+            SpeechEnabled = Settings.Default.UseVoice;
             // The synthesizer is created only when speech is enabled; otherwise Synthesizer keeps
             // its earlier value, which is null if it was never set.
             if (SpeechEnabled)
             {
                 Synthesizer = new SpeechSynthesizer();
-                Holder336.cej(Synthesizer, ResourceLoader.acr(10228));
-                Holder320.ccz(Synthesizer, Holder331.cdx(Holder339.cep()));
+                Synthesizer.Volume = ResourceLoader.acr(10228);
+                Synthesizer.Rate = Settings.Default.SpeechRate;
                 Synthesizer.SelectVoiceByHints((VoiceGender)ResourceLoader.acr(10232), (VoiceAge)ResourceLoader.acr(10236));
             }
 
             // The chained assignment gives the splitter and both panels one colour.
-            _splitContainer1.BackColor = _flPanel2.BackColor = _flPanel1.BackColor = GetColorForeground(Holder379.cid(Holder339.cep()));
-            rtbSearch.BackColor = ResourceStrings.__n36a9e7f1c95b82ffb99743e0(Holder324.cdj(_flPanel2), ResourceLoader.acr(10240));
+            _splitContainer1.BackColor = _flPanel2.BackColor = _flPanel1.BackColor = GetColorForeground(Settings.Default.BackColor);
+            rtbSearch.BackColor = ResourceStrings.__n36a9e7f1c95b82ffb99743e0(_flPanel2.BackColor, ResourceLoader.acr(10240));
         }
 
         #endregion constructor/destructors

@@ -46,8 +46,8 @@ namespace App
             //Khởi tạo form
             this.cmd();
             // Readonly, so it can be assigned only in the constructor.
-            this.syncContext = Holder81.bjs();
-            Holder325.cdl(this, (FormBorderStyle)ResourceLoader.acr(11056));
+            this.syncContext = SynchronizationContext.Current;
+            this.FormBorderStyle = (FormBorderStyle)ResourceLoader.acr(11056);
         }
 
         public void SetOwnerForm(Form e) => this.ownerForm = e;
@@ -65,14 +65,14 @@ namespace App
         {
             // Sets only the label, leaving queuePrefix and queueNumber unchanged, so GetStatusText
             // does not follow this text.
-            Holder307.cby(this.valueLabel, e);
+            this.valueLabel.Text = e;
         }
 
         /// <summary>
         /// Get số thứ tự
         /// </summary>
         public string GetStatusText()
-            => Holder263.byi(this.queuePrefix, this.queueNumber);
+            => this.queuePrefix + this.queueNumber;
 
         /// <summary>
         /// Set queue number and queue name (VD: C-1)
@@ -81,11 +81,11 @@ namespace App
         public void SetStatusFromCode(string e)
         {
             //Get queue prefix from QueueNo
-            this.queuePrefix = Holder123.bnf(e, ResourceLoader.acr(10244));
+            this.queuePrefix = e[ResourceLoader.acr(10244)];
             //Get queue number from QueueNo
-            this.queueNumber = Holder31.bfq(e, ResourceLoader.acr(10248));
+            this.queueNumber = e.Substring(ResourceLoader.acr(10248));
             // Only the number part is shown; the prefix is kept for GetStatusText.
-            Holder307.cby(this.numberLabel, this.queueNumber);
+            this.numberLabel.Text = this.queueNumber;
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace App
         {
             if (disposing && this.components != null)
             {
-                Holder83.bjw(this.components);
+                this.components.Dispose();
             }
-            Holder15.bej(this, disposing);
+            base.Dispose(disposing);
         }
     }
 }
