@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 
@@ -77,7 +78,7 @@ namespace App
                     return;
                 }
 
-                AddCallTtsRow(nname, sname, ArgumentDecoder.__ne77b9a9ae9e30b0dbdb6f510(code), t, ResourceLoader.acr(13640) != 0);
+                AddCallTtsRow(nname, sname, Uri.UnescapeDataString(code), t, ResourceLoader.acr(13640) != 0);
                 Sthw();
             }
             else if (command == EmbeddedResourceLoader.adc(6419))

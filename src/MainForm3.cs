@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
+using System.Media;
 using System.Speech.Synthesis;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,7 +35,7 @@ namespace App
             // placed after the label's text and font are assigned.
             _splitContainer1.SplitterDistance = rtbSearch.Width + chFormWidth.Width;
             Connection = new SingleInstanceGuard(EmbeddedResourceLoader.adc(3353), ResourceLoader.acr(10224));
-            ajo = new StreamLoader((Stream)Resources2.DoorBell1);
+            ajo = new SoundPlayer(Resources2.DoorBell1);
             SpeechEnabled = Settings.Default.UseVoice;
             // The synthesizer is created only when speech is enabled; otherwise Synthesizer keeps
             // its earlier value, which is null if it was never set.
@@ -48,8 +48,8 @@ namespace App
             }
 
             // The chained assignment gives the splitter and both panels one colour.
-            _splitContainer1.BackColor = _flPanel2.BackColor = _flPanel1.BackColor = GetColorForeground(Settings.Default.BackColor);
-            rtbSearch.BackColor = ResourceStrings.__n36a9e7f1c95b82ffb99743e0(_flPanel2.BackColor, ResourceLoader.acr(10240));
+            _splitContainer1.BackColor = _flPanel2.BackColor = _flPanel1.BackColor = Color.FromName(Settings.Default.BackColor);
+            rtbSearch.BackColor = Color.FromArgb(ResourceLoader.acr(10240), _flPanel2.BackColor);
         }
 
         #endregion constructor/destructors
@@ -79,7 +79,7 @@ namespace App
         private FlowLayoutPanel _flPanel2;
         private FlowLayoutPanel _flPanel1;
         private SplitContainer _splitContainer1;
-        private StreamLoader ajo;
+        private SoundPlayer ajo;
 
         protected override void Dispose(bool disposing)
         {
@@ -107,11 +107,6 @@ namespace App
         private Size GetTwCharWidth()
         {
             return TextRenderer.MeasureText("00", rtbSearch.Font);
-        }
-
-        private static Color GetColorForeground(string name)
-        {
-            return Color.FromName(name);
         }
     }
 }
