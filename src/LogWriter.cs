@@ -8,7 +8,7 @@ namespace App
         /// <summary>
         /// Writes the line, time-stamped, to the trace listeners.
         /// </summary>
-        public static void __n36a9e7f1c95b82ffb99743e0(string line)
+        public static void Write(string line)
         {
             Trace.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + line);
         }

@@ -5,7 +5,7 @@ namespace App
         private void InitializeComponent()
         {
             this._splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.rtbSearch = new System.Windows.Forms.Label();
+            this.lblDisplayTitle = new System.Windows.Forms.Label();
             this._flPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this._flPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.lblTitle = new System.Windows.Forms.Label();
@@ -21,16 +21,16 @@ namespace App
             this._splitContainer1.Location = new System.Drawing.Point(0, 0);
             this._splitContainer1.Name = "_splitContainer1";
             this._splitContainer1.Panel1.Controls.Add(this._flPanel1);
-            this._splitContainer1.Panel1.Controls.Add(this.rtbSearch);
+            this._splitContainer1.Panel1.Controls.Add(this.lblDisplayTitle);
             this._splitContainer1.Panel2.Controls.Add(this._flPanel2);
             this._splitContainer1.Size = new System.Drawing.Size(1024, 768);
             this._splitContainer1.SplitterDistance = 800;
             //
-            // rtbSearch
+            // lblDisplayTitle
             //
-            this.rtbSearch.AutoSize = true;
-            this.rtbSearch.Location = new System.Drawing.Point(0, 0);
-            this.rtbSearch.Name = "rtbSearch";
+            this.lblDisplayTitle.AutoSize = true;
+            this.lblDisplayTitle.Location = new System.Drawing.Point(0, 0);
+            this.lblDisplayTitle.Name = "lblDisplayTitle";
             //
             // _flPanel1
             //

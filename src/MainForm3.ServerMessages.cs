@@ -21,24 +21,24 @@ namespace App
             }
 
             await _uiSyncContext;
-            var to = new char[ResourceLoader.acr(13596)];
-            to[ResourceLoader.acr(13600)] = (char)ResourceLoader.acr(13604);
+            var separators = new char[ResourceLoader.acr(13596)];
+            separators[ResourceLoader.acr(13600)] = (char)ResourceLoader.acr(13604);
             // Fields are read by position with no count check. A message with too few fields
             // throws, and in an async void method that exception is raised on the UI context.
-            var tmp = value.Split(to);
-            var command = tmp[ResourceLoader.acr(13608)];
+            var fields = value.Split(separators);
+            var command = fields[ResourceLoader.acr(13608)];
 
             if (command == EmbeddedResourceLoader.adc(6410))
             {
-                var nname = tmp[ResourceLoader.acr(13612)];
-                var sname = tmp[ResourceLoader.acr(13616)];
-                var code = tmp[ResourceLoader.acr(13620)];
+                var name = fields[ResourceLoader.acr(13612)];
+                var skill = fields[ResourceLoader.acr(13616)];
+                var code = fields[ResourceLoader.acr(13620)];
                 // byte.Parse throws on text that is not a whole number from 0 to 255.
-                var t = byte.Parse(tmp[ResourceLoader.acr(13624)]);
+                var type = byte.Parse(fields[ResourceLoader.acr(13624)]);
 
                 // The filter runs before any dictionary change, so a dropped message leaves no
                 // state.
-                if (_tbSearch.IndexOf(nname[ResourceLoader.acr(13628)]) == ResourceLoader.acr(13632))
+                if (_laneCodes.IndexOf(name[ResourceLoader.acr(13628)]) == ResourceLoader.acr(13632))
                 {
                     return;
                 }
@@ -46,56 +46,56 @@ namespace App
                 // Type 0 records the name in the main map and 1 in the pending map. Type 2 copies
                 // a pending entry into the main map and shows it. Other types change no map but
                 // still add a row.
-                switch (t)
+                switch (type)
                 {
                     case 0:
-                        _depDictionary[nname] = sname;
+                        _skills[name] = skill;
                         break;
                     case 1:
-                        _depNdictionary[nname] = sname;
+                        _pendingSkills[name] = skill;
                         break;
                     case 2:
                         {
-                            string dict;
+                            string pendingSkill;
 
                             // Without a pending entry, the main map stays unchanged and the
-                            // received sname is shown.
-                            if (_depNdictionary.TryGetValue(nname, out dict))
+                            // received skill is shown.
+                            if (_pendingSkills.TryGetValue(name, out pendingSkill))
                             {
-                                _depDictionary[nname] = sname = dict;
+                                _skills[name] = skill = pendingSkill;
                             }
 
                             break;
                         }
                 }
 
-                AddCallSkillRow(nname, sname, t);
+                AddCallSkillRow(name, skill, type);
 
-                // Every message that passes the filter gets a skill row. The speech row and Sthw
-                // follow only when this character equals _cbAll.
-                if (nname[ResourceLoader.acr(13636)] != _cbAll)
+                // Every message that passes the filter gets a skill row. The speech row and
+                // RingAndSpeak follow only when this character equals _laneCode.
+                if (name[ResourceLoader.acr(13636)] != _laneCode)
                 {
                     return;
                 }
 
-                AddCallTtsRow(nname, sname, Uri.UnescapeDataString(code), t, ResourceLoader.acr(13640) != 0);
-                Sthw();
+                AddCallTtsRow(name, skill, Uri.UnescapeDataString(code), type, ResourceLoader.acr(13640) != 0);
+                RingAndSpeak();
             }
             else if (command == EmbeddedResourceLoader.adc(6419))
             {
-                var name = tmp[ResourceLoader.acr(13644)];
+                var name = fields[ResourceLoader.acr(13644)];
 
-                if (_tbSearch.IndexOf(name[ResourceLoader.acr(13648)]) == ResourceLoader.acr(13652))
+                if (_laneCodes.IndexOf(name[ResourceLoader.acr(13648)]) == ResourceLoader.acr(13652))
                 {
                     return;
                 }
 
                 string skill;
                 // An unknown name leaves skill null, and that null is passed on.
-                _depDictionary.TryGetValue(name, out skill);
+                _skills.TryGetValue(name, out skill);
                 AddCallSkillRow(name, skill, (byte)ResourceLoader.acr(13656));
 
-                if (name[ResourceLoader.acr(13660)] != _cbAll)
+                if (name[ResourceLoader.acr(13660)] != _laneCode)
                 {
                     return;
                 }
@@ -109,36 +109,36 @@ namespace App
                     if (string.Compare(GetNumberKey(panel.DisplayText), number) == 0)
                     {
                         panel.SetState((byte)ResourceLoader.acr(13664));
-                        panel.xz("");
+                        panel.SetAltText("");
                         break;
                     }
                 }
             }
             else if (command == EmbeddedResourceLoader.adc(6428) || command == EmbeddedResourceLoader.adc(6437))
             {
-                var nneme = tmp[ResourceLoader.acr(13668)];
-                if (_tbSearch.IndexOf(nneme[ResourceLoader.acr(13672)]) == ResourceLoader.acr(13676))
+                var name = fields[ResourceLoader.acr(13668)];
+                if (_laneCodes.IndexOf(name[ResourceLoader.acr(13672)]) == ResourceLoader.acr(13676))
                 {
                     return;
                 }
                 // The key is kept with an empty value rather than removed.
-                _depDictionary[nneme] = string.Empty;
-                if (nneme[ResourceLoader.acr(13680)] != _cbAll)
+                _skills[name] = string.Empty;
+                if (name[ResourceLoader.acr(13680)] != _laneCode)
                 {
                     return;
                 }
-                AddCallTtsRow(nneme, string.Empty, string.Empty, (byte)ResourceLoader.acr(13684), ResourceLoader.acr(13688) != 0);
-                Sthw();
+                AddCallTtsRow(name, string.Empty, string.Empty, (byte)ResourceLoader.acr(13684), ResourceLoader.acr(13688) != 0);
+                RingAndSpeak();
             }
             else if (command == EmbeddedResourceLoader.adc(6446))
             {
-                var nme = tmp[ResourceLoader.acr(13692)];
-                if (_tbSearch.IndexOf(nme[ResourceLoader.acr(13696)]) == ResourceLoader.acr(13700))
+                var name = fields[ResourceLoader.acr(13692)];
+                if (_laneCodes.IndexOf(name[ResourceLoader.acr(13696)]) == ResourceLoader.acr(13700))
                 {
                     return;
                 }
-                AddCallTtsRow(nme, string.Empty, string.Empty, (byte)ResourceLoader.acr(13704), ResourceLoader.acr(13708) != 0);
-                Sthw();
+                AddCallTtsRow(name, string.Empty, string.Empty, (byte)ResourceLoader.acr(13704), ResourceLoader.acr(13708) != 0);
+                RingAndSpeak();
             }
         }
 
@@ -161,7 +161,7 @@ namespace App
             args[ResourceLoader.acr(13792)] = Top;
             args[ResourceLoader.acr(13796)] = Width;
             args[ResourceLoader.acr(13800)] = Height;
-            LogWriter.__n36a9e7f1c95b82ffb99743e0(string.Format(format, args));
+            LogWriter.Write(string.Format(format, args));
         }
 
         #endregion client methods called by the server
@@ -180,7 +180,7 @@ namespace App
         }
 
         /// <summary>
-        /// Puts a called row first in the right panel, which keeps the newest _cNlevel rows.
+        /// Puts a called row first in the right panel, which keeps the newest _rowLimit rows.
         /// </summary>
         private void AddCallTtsRow(string name, string skill, string speech, byte type, bool flag)
         {
@@ -188,24 +188,24 @@ namespace App
             row.SetTitleText(name);
             row.DisplayText = name;
             row.SetSecondaryText(skill);
-            row.xz(speech);
+            row.SetAltText(speech);
             row.SetState(type);
             _flPanel2.Controls.Add(row);
             _flPanel2.Controls.SetChildIndex(row, 0);
-            while (_flPanel2.Controls.Count > _cNlevel)
+            while (_flPanel2.Controls.Count > _rowLimit)
             {
-                _flPanel2.Controls[_cNlevel].Dispose();
+                _flPanel2.Controls[_rowLimit].Dispose();
             }
         }
 
         /// <summary>
         /// Rings the bell and speaks the newest row's speech line.
         /// </summary>
-        private void Sthw()
+        private void RingAndSpeak()
         {
-            if (_cbAudio)
+            if (_audioEnabled)
             {
-                ajo.Play();
+                _bellPlayer.Play();
             }
 
             if (SpeechEnabled)

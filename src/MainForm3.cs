@@ -21,21 +21,21 @@ namespace App
             // Windows Forms context on this thread; the message handlers later resume on it.
             var actualContext = SynchronizationContext.Current;
             _uiSyncContext = actualContext;
-            _cbPlw = Settings.Default.DisplaySize;
-            _cNlevel = Math.Max(ResourceLoader.acr(10216), Settings.Default.DisplayRows);
-            _cbAll = char.ToUpper(Settings.Default.DisplayLaneCode);
-            _cbAudio = Settings.Default.UseVoice;
-            _cbRate = Settings.Default.SpeechRate;
-            _tbSearch = Settings.Default.LaneCodes.ToUpper();
-            rtbSearch.Text = Settings.Default.DisplayTitle;
-            rtbSearch.Font = new Font(Settings.Default.DisplayTitleFont, (float)Settings.Default.DisplayTitleFontSize, (FontStyle)ResourceLoader.acr(10220));
-            rtbSearch.ForeColor = Settings.Default.ForeColor;
-            var chFormWidth = GetTwCharWidth();
-            // The splitter sits at the label's width plus the width from GetTwCharWidth, so it is
+            _displaySize = Settings.Default.DisplaySize;
+            _rowLimit = Math.Max(ResourceLoader.acr(10216), Settings.Default.DisplayRows);
+            _laneCode = char.ToUpper(Settings.Default.DisplayLaneCode);
+            _audioEnabled = Settings.Default.UseVoice;
+            _speechRate = Settings.Default.SpeechRate;
+            _laneCodes = Settings.Default.LaneCodes.ToUpper();
+            lblDisplayTitle.Text = Settings.Default.DisplayTitle;
+            lblDisplayTitle.Font = new Font(Settings.Default.DisplayTitleFont, (float)Settings.Default.DisplayTitleFontSize, (FontStyle)ResourceLoader.acr(10220));
+            lblDisplayTitle.ForeColor = Settings.Default.ForeColor;
+            var chFormWidth = GetTwoCharSize();
+            // The splitter sits at the label's width plus the width from GetTwoCharSize, so it is
             // placed after the label's text and font are assigned.
-            _splitContainer1.SplitterDistance = rtbSearch.Width + chFormWidth.Width;
+            _splitContainer1.SplitterDistance = lblDisplayTitle.Width + chFormWidth.Width;
             Connection = new SingleInstanceGuard(EmbeddedResourceLoader.adc(3353), ResourceLoader.acr(10224));
-            ajo = new SoundPlayer(Resources2.DoorBell1);
+            _bellPlayer = new SoundPlayer(Resources2.DoorBell1);
             SpeechEnabled = Settings.Default.UseVoice;
             // The synthesizer is created only when speech is enabled; otherwise Synthesizer keeps
             // its earlier value, which is null if it was never set.
@@ -49,16 +49,16 @@ namespace App
 
             // The chained assignment gives the splitter and both panels one colour.
             _splitContainer1.BackColor = _flPanel2.BackColor = _flPanel1.BackColor = Color.FromName(Settings.Default.BackColor);
-            rtbSearch.BackColor = Color.FromArgb(ResourceLoader.acr(10240), _flPanel2.BackColor);
+            lblDisplayTitle.BackColor = Color.FromArgb(ResourceLoader.acr(10240), _flPanel2.BackColor);
         }
 
         #endregion constructor/destructors
 
         private readonly SynchronizationContext _uiSyncContext;
         private Form _activeForm;
-        private int _cNlevel;
-        private char _cbAll;
-        private bool _cbAudio;
+        private int _rowLimit;
+        private char _laneCode;
+        private bool _audioEnabled;
         /// <summary>
         /// These statics are shared by all MainForm3 instances, and each constructor overwrites
         /// SpeechEnabled and Connection.
@@ -66,20 +66,20 @@ namespace App
         public static bool SpeechEnabled;
         public static SpeechSynthesizer Synthesizer;
         public static SingleInstanceGuard Connection;
-        private byte _cbPlw;
-        private int _cbRate;
-        private Dictionary<string, string> _depDictionary = new Dictionary<string, string>();
-        private Dictionary<string, string> _depNdictionary = new Dictionary<string, string>();
-        private string _tbSearch;
-        private uint _udChoice;
+        private byte _displaySize;
+        private int _speechRate;
+        private Dictionary<string, string> _skills = new Dictionary<string, string>();
+        private Dictionary<string, string> _pendingSkills = new Dictionary<string, string>();
+        private string _laneCodes;
+        private uint _sessionId;
         private IContainer components;
         private Label lblSnum;
         private Label lblTitle;
-        private Label rtbSearch;
+        private Label lblDisplayTitle;
         private FlowLayoutPanel _flPanel2;
         private FlowLayoutPanel _flPanel1;
         private SplitContainer _splitContainer1;
-        private SoundPlayer ajo;
+        private SoundPlayer _bellPlayer;
 
         protected override void Dispose(bool disposing)
         {
@@ -98,15 +98,15 @@ namespace App
 
         public void SetSessionId(uint value)
         {
-            _udChoice = value;
+            _sessionId = value;
         }
 
         /// <summary>
         /// The size of two characters in the title's font.
         /// </summary>
-        private Size GetTwCharWidth()
+        private Size GetTwoCharSize()
         {
-            return TextRenderer.MeasureText("00", rtbSearch.Font);
+            return TextRenderer.MeasureText("00", lblDisplayTitle.Font);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace App
 
     partial class MainForm4
     {
-        private void cmd()
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.label1 = new Label();

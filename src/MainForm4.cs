@@ -44,28 +44,28 @@ namespace App
         public MainForm4()
         {
             //Khởi tạo form
-            this.cmd();
+            this.InitializeComponent();
             // Readonly, so it can be assigned only in the constructor.
             this.syncContext = SynchronizationContext.Current;
             this.FormBorderStyle = (FormBorderStyle)ResourceLoader.acr(11056);
         }
 
-        public void SetOwnerForm(Form e) => this.ownerForm = e;
+        public void SetOwnerForm(Form form) => this.ownerForm = form;
 
-        public void SetRoomId(uint e)
-            => this.roomId = e;
+        public void SetRoomId(uint roomId)
+            => this.roomId = roomId;
 
-        public void SetUserId(uint e)
-            => this.userId = e;
+        public void SetUserId(uint userId)
+            => this.userId = userId;
 
         /// <summary>
         /// Hiển thị số thứ tự prefix-queueNo vd C-1
         /// </summary>
-        public void SetValueText(string e)
+        public void SetValueText(string text)
         {
             // Sets only the label, leaving queuePrefix and queueNumber unchanged, so GetStatusText
             // does not follow this text.
-            this.valueLabel.Text = e;
+            this.valueLabel.Text = text;
         }
 
         /// <summary>
@@ -77,13 +77,13 @@ namespace App
         /// <summary>
         /// Set queue number and queue name (VD: C-1)
         /// </summary>
-        /// <param name="e"></param>
-        public void SetStatusFromCode(string e)
+        /// <param name="code"></param>
+        public void SetStatusFromCode(string code)
         {
             //Get queue prefix from QueueNo
-            this.queuePrefix = e[ResourceLoader.acr(10244)];
+            this.queuePrefix = code[ResourceLoader.acr(10244)];
             //Get queue number from QueueNo
-            this.queueNumber = e.Substring(ResourceLoader.acr(10248));
+            this.queueNumber = code.Substring(ResourceLoader.acr(10248));
             // Only the number part is shown; the prefix is kept for GetStatusText.
             this.numberLabel.Text = this.queueNumber;
         }

@@ -40,7 +40,7 @@ namespace App
         /// <summary>
         /// Sets the alt label's text: the row's speech line.
         /// </summary>
-        public void xz(string value)
+        public void SetAltText(string value)
         {
             _altLabel.Text = value;
         }

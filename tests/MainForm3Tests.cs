@@ -15,7 +15,7 @@ namespace WebQueue.Tests
         {
             using (var form = new MainForm3())
             {
-                var title = (Label)form.Controls.Find("rtbSearch", true)[0];
+                var title = (Label)form.Controls.Find("lblDisplayTitle", true)[0];
                 var split = (SplitContainer)form.Controls.Find("_splitContainer1", true)[0];
 
                 Assert.Equal("CASHIER'S OFFICE", title.Text);
