@@ -19,8 +19,7 @@ namespace App
             InitializeComponent();
             // Read after InitializeComponent, because creating the first control installs the
             // Windows Forms context on this thread; the message handlers later resume on it.
-            var actualContext = SynchronizationContext.Current;
-            _uiSyncContext = actualContext;
+            _uiSyncContext = SynchronizationContext.Current;
             _displaySize = Settings.Default.DisplaySize;
             _rowLimit = Math.Max(ResourceLoader.acr(10216), Settings.Default.DisplayRows);
             _laneCode = char.ToUpper(Settings.Default.DisplayLaneCode);
@@ -28,12 +27,11 @@ namespace App
             _speechRate = Settings.Default.SpeechRate;
             _laneCodes = Settings.Default.LaneCodes.ToUpper();
             lblDisplayTitle.Text = Settings.Default.DisplayTitle;
-            lblDisplayTitle.Font = new Font(Settings.Default.DisplayTitleFont, (float)Settings.Default.DisplayTitleFontSize, (FontStyle)ResourceLoader.acr(10220));
+            lblDisplayTitle.Font = new Font(Settings.Default.DisplayTitleFont, Settings.Default.DisplayTitleFontSize, (FontStyle)ResourceLoader.acr(10220));
             lblDisplayTitle.ForeColor = Settings.Default.ForeColor;
-            var chFormWidth = GetTwoCharSize();
             // The splitter sits at the label's width plus the width from GetTwoCharSize, so it is
             // placed after the label's text and font are assigned.
-            _splitContainer1.SplitterDistance = lblDisplayTitle.Width + chFormWidth.Width;
+            _splitContainer1.SplitterDistance = lblDisplayTitle.Width + GetTwoCharSize().Width;
             Connection = new SingleInstanceGuard(EmbeddedResourceLoader.adc(3353), ResourceLoader.acr(10224));
             _bellPlayer = new SoundPlayer(Resources2.DoorBell1);
             SpeechEnabled = Settings.Default.UseVoice;
